@@ -960,6 +960,7 @@ namespace MGO2
             {
                 this.mapAll.Checked = false;
                 this.ruleAll.Checked = false;
+                this.ruleAll_CheckedChanged(sender, e);
                 this.rule3.Checked = true;
                 this.rule4.Checked = true;
                 this.rule5.Checked = true;
@@ -978,6 +979,8 @@ namespace MGO2
             {
                 this.mapAll.Checked = false;
                 this.ruleAll.Checked = false;
+                this.mapAll_CheckedChanged(sender, e);
+                this.ruleAll_CheckedChanged(sender, e);
                 this.rule3.Checked = true;
                 this.rule4.Checked = true;
                 this.rule5.Checked = true;

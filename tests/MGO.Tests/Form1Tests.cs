@@ -92,11 +92,16 @@ namespace MGO2.Tests
         [Fact]
         public void PresetsTickTheirRulesAndMaps()
         {
+            this.Find<CheckBox>("rule0").Checked = true;
+            this.Find<CheckBox>("mapAll").Checked = false;
+            this.Find<CheckBox>("map2").Checked = true;
             this.Find<RadioButton>("ex0").Checked = true;
             Assert.Equal(PresetRules, this.Ticked("rule", 12).Select(box => box.Name));
             Assert.Equal(new[] { "map0", "map1", "map4", "map7", "map12" }, this.Ticked("map", 15).Select(box => box.Name));
 
+            this.Find<CheckBox>("rule0").Checked = true;
             this.Find<RadioButton>("ex3").Checked = true;
+            Assert.Equal(PresetRules, this.Ticked("rule", 12).Select(box => box.Name));
             Assert.Equal(15, this.Ticked("map", 15).Length);
         }
 
