@@ -586,7 +586,7 @@ namespace MGO2
                     while (ruleFound == 0);
                     do
                     {
-                        int mapRoll = this.rnd.Next(12, 0x1b);
+                        int mapRoll = this.rnd.Next(12, 27);
                         if (mapLeft == 0)
                         {
                             if (this.map0.Checked)
@@ -732,13 +732,13 @@ namespace MGO2
                             case 16:
                                 if (!this.map4.Checked || !this.repeatMapYES.Checked)
                                 {
-                                    if (this.map4.Checked && (this.repeatMapNO.Checked && ((mapAvailable[4] == 1) && (lastMap[0] != 0x10))))
+                                    if (this.map4.Checked && (this.repeatMapNO.Checked && ((mapAvailable[4] == 1) && (lastMap[0] != 16))))
                                     {
                                         item.SubItems.Add(this.map4.Text);
                                         mapFound = 1;
                                         mapAvailable[4] = 0;
                                         mapLeft--;
-                                        lastMap[0] = 0x10;
+                                        lastMap[0] = 16;
                                         break;
                                     }
                                     mapFound = 0;
@@ -751,13 +751,13 @@ namespace MGO2
                             case 17:
                                 if (!this.map5.Checked || !this.repeatMapYES.Checked)
                                 {
-                                    if (this.map5.Checked && (this.repeatMapNO.Checked && ((mapAvailable[5] == 1) && (lastMap[0] != 0x11))))
+                                    if (this.map5.Checked && (this.repeatMapNO.Checked && ((mapAvailable[5] == 1) && (lastMap[0] != 17))))
                                     {
                                         item.SubItems.Add(this.map5.Text);
                                         mapFound = 1;
                                         mapAvailable[5] = 0;
                                         mapLeft--;
-                                        lastMap[0] = 0x11;
+                                        lastMap[0] = 17;
                                         break;
                                     }
                                     mapFound = 0;
@@ -770,13 +770,13 @@ namespace MGO2
                             case 18:
                                 if (!this.map6.Checked || !this.repeatMapYES.Checked)
                                 {
-                                    if (this.map6.Checked && (this.repeatMapNO.Checked && ((mapAvailable[6] == 1) && (lastMap[0] != 0x12))))
+                                    if (this.map6.Checked && (this.repeatMapNO.Checked && ((mapAvailable[6] == 1) && (lastMap[0] != 18))))
                                     {
                                         item.SubItems.Add(this.map6.Text);
                                         mapFound = 1;
                                         mapAvailable[6] = 0;
                                         mapLeft--;
-                                        lastMap[0] = 0x12;
+                                        lastMap[0] = 18;
                                         break;
                                     }
                                     mapFound = 0;
@@ -789,13 +789,13 @@ namespace MGO2
                             case 19:
                                 if (!this.map7.Checked || !this.repeatMapYES.Checked)
                                 {
-                                    if (this.map7.Checked && (this.repeatMapNO.Checked && ((mapAvailable[7] == 1) && (lastMap[0] != 0x13))))
+                                    if (this.map7.Checked && (this.repeatMapNO.Checked && ((mapAvailable[7] == 1) && (lastMap[0] != 19))))
                                     {
                                         item.SubItems.Add(this.map7.Text);
                                         mapFound = 1;
                                         mapAvailable[7] = 0;
                                         mapLeft--;
-                                        lastMap[0] = 0x13;
+                                        lastMap[0] = 19;
                                         break;
                                     }
                                     mapFound = 0;
@@ -824,16 +824,16 @@ namespace MGO2
                                 mapFound = 1;
                                 break;
 
-                            case 0x15:
+                            case 21:
                                 if (!this.map9.Checked || !this.repeatMapYES.Checked)
                                 {
-                                    if (this.map9.Checked && (this.repeatMapNO.Checked && ((mapAvailable[9] == 1) && (lastMap[0] != 0x15))))
+                                    if (this.map9.Checked && (this.repeatMapNO.Checked && ((mapAvailable[9] == 1) && (lastMap[0] != 21))))
                                     {
                                         item.SubItems.Add(this.map9.Text);
                                         mapFound = 1;
                                         mapAvailable[9] = 0;
                                         mapLeft--;
-                                        lastMap[0] = 0x15;
+                                        lastMap[0] = 21;
                                         break;
                                     }
                                     mapFound = 0;
@@ -843,16 +843,16 @@ namespace MGO2
                                 mapFound = 1;
                                 break;
 
-                            case 0x16:
+                            case 22:
                                 if (!this.map10.Checked || !this.repeatMapYES.Checked)
                                 {
-                                    if (this.map10.Checked && (this.repeatMapNO.Checked && ((mapAvailable[10] == 1) && (lastMap[0] != 0x16))))
+                                    if (this.map10.Checked && (this.repeatMapNO.Checked && ((mapAvailable[10] == 1) && (lastMap[0] != 22))))
                                     {
                                         item.SubItems.Add(this.map10.Text);
                                         mapFound = 1;
                                         mapAvailable[10] = 0;
                                         mapLeft--;
-                                        lastMap[0] = 0x16;
+                                        lastMap[0] = 22;
                                         break;
                                     }
                                     mapFound = 0;
@@ -862,16 +862,16 @@ namespace MGO2
                                 mapFound = 1;
                                 break;
 
-                            case 0x17:
+                            case 23:
                                 if (!this.map11.Checked || !this.repeatMapYES.Checked)
                                 {
-                                    if (this.map11.Checked && (this.repeatMapNO.Checked && ((mapAvailable[11] == 1) && (lastMap[0] != 0x17))))
+                                    if (this.map11.Checked && (this.repeatMapNO.Checked && ((mapAvailable[11] == 1) && (lastMap[0] != 23))))
                                     {
                                         item.SubItems.Add(this.map11.Text);
                                         mapFound = 1;
                                         mapAvailable[11] = 0;
                                         mapLeft--;
-                                        lastMap[0] = 0x17;
+                                        lastMap[0] = 23;
                                         break;
                                     }
                                     mapFound = 0;
@@ -881,16 +881,16 @@ namespace MGO2
                                 mapFound = 1;
                                 break;
 
-                            case 0x18:
+                            case 24:
                                 if (!this.map12.Checked || !this.repeatMapYES.Checked)
                                 {
-                                    if (this.map12.Checked && (this.repeatMapNO.Checked && ((mapAvailable[12] == 1) && (lastMap[0] != 0x18))))
+                                    if (this.map12.Checked && (this.repeatMapNO.Checked && ((mapAvailable[12] == 1) && (lastMap[0] != 24))))
                                     {
                                         item.SubItems.Add(this.map12.Text);
                                         mapFound = 1;
                                         mapAvailable[12] = 0;
                                         mapLeft--;
-                                        lastMap[0] = 0x18;
+                                        lastMap[0] = 24;
                                         break;
                                     }
                                     mapFound = 0;
@@ -900,16 +900,16 @@ namespace MGO2
                                 mapFound = 1;
                                 break;
 
-                            case 0x19:
+                            case 25:
                                 if (!this.map13.Checked || !this.repeatMapYES.Checked)
                                 {
-                                    if (this.map13.Checked && (this.repeatMapNO.Checked && ((mapAvailable[13] == 1) && (lastMap[0] != 0x19))))
+                                    if (this.map13.Checked && (this.repeatMapNO.Checked && ((mapAvailable[13] == 1) && (lastMap[0] != 25))))
                                     {
                                         item.SubItems.Add(this.map13.Text);
                                         mapFound = 1;
                                         mapAvailable[13] = 0;
                                         mapLeft--;
-                                        lastMap[0] = 0x19;
+                                        lastMap[0] = 25;
                                         break;
                                     }
                                     mapFound = 0;
@@ -919,16 +919,16 @@ namespace MGO2
                                 mapFound = 1;
                                 break;
 
-                            case 0x1a:
+                            case 26:
                                 if (!this.map14.Checked || !this.repeatMapYES.Checked)
                                 {
-                                    if (this.map14.Checked && (this.repeatMapNO.Checked && ((mapAvailable[14] == 1) && (lastMap[0] != 0x1a))))
+                                    if (this.map14.Checked && (this.repeatMapNO.Checked && ((mapAvailable[14] == 1) && (lastMap[0] != 26))))
                                     {
                                         item.SubItems.Add(this.map14.Text);
                                         mapFound = 1;
                                         mapAvailable[14] = 0;
                                         mapLeft--;
-                                        lastMap[0] = 0x1a;
+                                        lastMap[0] = 26;
                                         break;
                                     }
                                     mapFound = 0;
@@ -940,8 +940,8 @@ namespace MGO2
                         }
                     }
                     while (mapFound == 0);
-                    int dpRoll = this.rnd.Next(0x1b, 0x1d);
-                    if (this.DPYES.Checked && (dpRoll == 0x1b))
+                    int dpRoll = this.rnd.Next(27, 29);
+                    if (this.DPYES.Checked && (dpRoll == 27))
                     {
                         item.SubItems.Add(this.DPYES.Text);
                     }
